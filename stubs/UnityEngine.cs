@@ -17,11 +17,11 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public string name;
-
+        /// <summary>
+        /// The name only labels the object in a scene, and nothing here reads it.
+        /// </summary>
         public GameObject(string name)
         {
-            this.name = name;
         }
 
         public bool activeSelf { get; private set; }
