@@ -295,7 +295,7 @@ public class userrewardmanager : MonoBehaviour {
     {
         switch (PlayerPrefs.GetInt("LevelCount"))
         {
-            case 2:
+            case 3:
                 GameData.instance.SavePlayerCoin(GameData.instance.GetPlayerCoin() + 50);
                 break;
             case 8:

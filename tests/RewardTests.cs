@@ -12,7 +12,7 @@ public class RewardTests : SceneTest
     }
 
     [Fact]
-    public void MissionRewardsGrantTheMilestonesBoostersOnly()
+    public void MissionRewardsGrantEachMilestonesOwnAmounts()
     {
         new GameObject("GameData").AddComponent<GameData>();
         PlayerPrefs.SetInt("PlayerCoin", 120);
@@ -26,6 +26,10 @@ public class RewardTests : SceneTest
         manager.sendmissionrewards();
         Assert.Equal(120, GameData.instance.GetPlayerCoin());
         Assert.Equal(new[] { 2, 0, 0, 0, 5, 3, 0, 0 }, Boosters());
+
+        PlayerPrefs.SetInt("LevelCount", 3);
+        manager.sendmissionrewards();
+        Assert.Equal(170, GameData.instance.GetPlayerCoin());
     }
 
     [Fact]
